@@ -71,7 +71,7 @@ namespace WPViewPDF {
         public const int COMPDF_SelectViewOptions   = 51;
         public const int COMPDF_SETDESKCOLOR        = 53;
         public const int COMPDF_SETPAPERCOLOR       = 54;
-        public const int COMPDF_SETDESKCOLORTO      = 59;
+        public const int COMPDF_SETDESKCOLORTO      = 52;
 
         public const int COMPDF_SetDocumentProperties  = 61;
         public const int COMPDF_SetSecurityProperties  = 62;

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Reflection;
 using System.Runtime.InteropServices;
 using WPViewPDF;
@@ -22,6 +23,33 @@ namespace ViewerInterop.Tests
             FieldInfo field = typeof(commands).GetField(name);
             Assert.True(field != null, "commands." + name + " is missing");
             return (int)field.GetValue(null);
+        }
+
+        [Fact]
+        public void CommandCodesShareAValueOnlyWithTheirAliases()
+        {
+            Dictionary<int, string> names = new Dictionary<int, string>();
+            foreach (FieldInfo field in typeof(commands).GetFields())
+            {
+                if (!field.Name.StartsWith("COMPDF_"))
+                {
+                    continue;
+                }
+                int code = (int)field.GetValue(null);
+                string name;
+                names[code] = names.TryGetValue(code, out name) ? name + "/" + field.Name : field.Name;
+            }
+            List<string> shared = new List<string>();
+            foreach (string name in names.Values)
+            {
+                if (name.Contains("/"))
+                {
+                    shared.Add(name);
+                }
+            }
+            shared.Sort(StringComparer.Ordinal);
+            Assert.Equal(new string[] { "COMPDF_AddHighlightRect/COMPDF_AddDrawObject",
+                "COMPDF_SetBookmarkTreeWidth/COMPDF_SetLeftPanelWidth", "COMPDF_ShowBookmarks/COMPDF_ShowNavigation" }, shared);
         }
 
         [Fact]
